@@ -89,7 +89,7 @@ namespace BRAddInInstaller.Tests
         }
 
         [Fact]
-        public void UpdateRewritesTheEntryInPlace()
+        public void UpdateRewritesTheSavedEntry()
         {
             var detail = new Details { Group = "Applications10", Environment = "DEV", Comment = "old", Url = "https://old.example/", Track = "Apps 9" };
             EnvironmentDetails.environmentGlobal.DetailsList.Add(detail);
