@@ -85,34 +85,34 @@ namespace BRAddInInstaller
         }
         private void UpdateEntry()
         {
-            string[] kayComps = this.KeyName.Split('$');
-            Details detail1 = new Details();
+            string[] keyComps = this.KeyName.Split('$');
+            Details updatedDetail = new Details();
            
             for (var t = 0; t < EnvironmentDetails.environmentGlobal.DetailsList.Count; t++)
             {
                 var detail = EnvironmentDetails.environmentGlobal.DetailsList.ElementAt(t);
-                if (detail.Group == kayComps[0] && detail.Environment == kayComps[1])
+                if (detail.Group == keyComps[0] && detail.Environment == keyComps[1])
                 {
                     EnvironmentDetails.environmentGlobal.DetailsList.RemoveAt(t);
 
                     string url = checkUrlFormat(txtUrl.Text);
-                    detail1.Group = cmbGroup.Text;
-                    detail1.Environment = txtEnvironment.Text;
-                    detail1.Track = cmbTrack.Text;
-                    detail1.Comment = txtComment.Text;
-                    detail1.Url = url;
+                    updatedDetail.Group = cmbGroup.Text;
+                    updatedDetail.Environment = txtEnvironment.Text;
+                    updatedDetail.Track = cmbTrack.Text;
+                    updatedDetail.Comment = txtComment.Text;
+                    updatedDetail.Url = url;
                 }
             }
 
-            if (WriteToXml(detail1))
+            if (WriteToXml(updatedDetail))
             {
                 MessageBox.Show("Environment details updated successfully.",
               Resources.MSGAPPLICATIONNAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                MessageBox.Show("Environment with specified \"Group = " + detail1.Group + "\" and \"Environment = "
-                                + detail1.Environment + "\" already exist.",
+                MessageBox.Show("Environment with specified \"Group = " + updatedDetail.Group + "\" and \"Environment = "
+                                + updatedDetail.Environment + "\" already exist.",
                             Resources.MSGAPPLICATIONNAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -218,8 +218,6 @@ namespace BRAddInInstaller
 
         private bool WriteToXml(Details detail)
         {
-            Environments environmentGlobal = new Environments();
-
             bool entryAdded = false;
             if (!checkEntryExist(detail))
             {
