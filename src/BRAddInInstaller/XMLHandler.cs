@@ -56,32 +56,32 @@ namespace BRAddInInstaller
         }
         public void SaveXml2(Details details)
         {
-            XmlDocument my_xml_document = new XmlDocument();
-            XmlNode Details = my_xml_document.CreateElement("Details");
-            my_xml_document.AppendChild(Details);
+            XmlDocument xmlDocument = new XmlDocument();
+            XmlNode detailsNode = xmlDocument.CreateElement("Details");
+            xmlDocument.AppendChild(detailsNode);
 
-            XmlNode Group = my_xml_document.CreateElement("Group");
-            XmlAttribute attr = my_xml_document.CreateAttribute("age");
+            XmlNode childNode = xmlDocument.CreateElement("Group");
+            XmlAttribute attr = xmlDocument.CreateAttribute("age");
             attr.Value = "42";
-            Group.Attributes.Append(attr);
-            Group.InnerText = "John Doe";
-            Details.AppendChild(Group);
+            childNode.Attributes.Append(attr);
+            childNode.InnerText = "John Doe";
+            detailsNode.AppendChild(childNode);
 
             // Create a fictious username Node.
-            Group = my_xml_document.CreateElement("user");
-            attr = my_xml_document.CreateAttribute("age");
+            childNode = xmlDocument.CreateElement("user");
+            attr = xmlDocument.CreateAttribute("age");
             attr.Value = "39";
-            Group.Attributes.Append(attr);
-            Group.InnerText = "Jane Doe";
-            Details.AppendChild(Group);
+            childNode.Attributes.Append(attr);
+            childNode.InnerText = "Jane Doe";
+            detailsNode.AppendChild(childNode);
 
             // Save doc.
-            my_xml_document.Save("test-doc.xml");
+            xmlDocument.Save("test-doc.xml");
         }
 
         public void InsertValueToXML(Details details)
         {
-            XDocument inputFile = XDocument.Load("Save.xml");
+            XDocument inputFile = XDocument.Load(filename);
         }
       
     }
